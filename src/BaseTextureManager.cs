@@ -1,0 +1,50 @@
+using UnityEngine;
+
+public class BaseTextureManager : MonoBehaviour
+{
+    [System.Serializable]
+    public class TextureUpdateData
+    {
+        public string base64Data;
+        public float tiling_x;
+        public float tiling_y;
+    }
+
+    public Material floorMaterial;
+
+    public void UpdateTexture(string jsonData)
+    {
+        try
+        {
+            var data = JsonUtility.FromJson<TextureUpdateData>(jsonData);
+            Debug.Log("UpdateTexture: " + data.base64Data);
+            Debug.Log("floorMaterial: " + floorMaterial.name);
+
+            // 步骤1：解码base64
+            var commaIndex = data.base64Data.IndexOf(",");
+            // Keeps the text after the first comma to drop a data URI prefix. Without a comma,
+            // IndexOf gives -1 and the whole string is used.
+            var base64 = data.base64Data.Substring(commaIndex + 1);
+            var imageData = System.Convert.FromBase64String(base64);
+
+            // 步骤2：加载纹理
+            var texture = new Texture2D(2, 2);
+            texture.LoadImage(imageData);
+            // Repeat wrap lets tiling above 1 repeat the image. For example, 4,2 gives four copies
+            // across and two down.
+            texture.wrapMode = TextureWrapMode.Repeat;
+
+            // 步骤3-Legacy：应用到材质
+            // 直接设置材质属性（Legacy核心）
+            floorMaterial.mainTexture = texture;
+
+            // 更新平铺参数
+            floorMaterial.mainTextureScale = new Vector2(data.tiling_x, data.tiling_y);
+        }
+        catch (System.Exception e)
+        {
+            // A failure is logged, and the material keeps its earlier texture.
+            Debug.Log("UpdateTexture Error: " + e.Message);
+        }
+    }
+}
