@@ -39,7 +39,7 @@ public abstract class CombineTileByCPU : MonoBehaviour
         for (int i = 0; i < parseInfo.instances.Count; i++)
         {
             JsonConfigParser.InstanceData instance = parseInfo.instances[i];
-            JsonConfigParser.UniformsData uniforms = instance.uniforms;
+            JsonConfigParser.TileUniformData uniforms = instance.uniforms;
             JsonConfigParser.MeshData meshinfo = parseInfo.mesh[instance.meshidx];
             MeshTextureInfo meshTextureInfo = new MeshTextureInfo();
 

@@ -136,9 +136,3 @@ public class GameManager : MonoBehaviour
         return managers.TryGetValue(managerName, out var manager) ? manager.GetComponent<T>() : null;
     }
 }
-
-// 主交互接口
-public interface IMethodHandler
-{
-    void HandleMethod(string methodName, string args);
-}

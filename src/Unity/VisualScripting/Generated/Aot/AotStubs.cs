@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// generic type references they hold would go with them.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The method name mirrors the type that a graph used. The body is identical to every other
