@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -7,19 +6,10 @@ public class GameManagerTest
     [Fact]
     public void CallMethodRoutesToTheManagerMadeFromItsPrefab()
     {
-        PlayerLoop.Reset();
-        var prefab = new GameObject("SceneManager");
-        prefab.SetActive(false);
-        prefab.AddComponent<SceneManager>();
-        var host = new GameObject("GameManager");
-        host.SetActive(false);
-        var gameManager = host.AddComponent<GameManager>();
-        typeof(GameManager).GetField("managerConfigs", BindingFlags.Instance | BindingFlags.NonPublic)
-            .SetValue(gameManager, new[] { new GameManager.ManagerConfig { prefab = prefab, managerName = "SceneManager" } });
-        host.SetActive(true);
+        Program.BuildScene();
 
-        gameManager.CallMethod("{\"unityObject\":\"SceneManager\",\"method\":\"LoadSceneFromJS\",\"args\":\"{\\\"sceneName\\\":\\\"Room\\\",\\\"callbackName\\\":\\\"loaded\\\"}\"}");
+        Program.Run("GameManager CallMethod {\"unityObject\":\"SceneManager\",\"method\":\"LoadSceneFromJS\",\"args\":\"{\\\"sceneName\\\":\\\"Room\\\",\\\"callbackName\\\":\\\"loaded\\\"}\"}");
 
-        Assert.Equal("Room", gameManager.GetManager<SceneManager>("SceneManager").GetCurrentSceneName());
+        Assert.Equal("Room", GameManager.Instance.GetManager<SceneManager>("SceneManager").GetCurrentSceneName());
     }
 }
