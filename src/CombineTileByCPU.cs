@@ -14,6 +14,7 @@ public abstract class CombineTileByCPU : MonoBehaviour
 #else
     private static void UnityCallback(string callbackName, string data)
     {
+        Debug.Log("UnityCallback called with: " + callbackName + " " + data);
     }
 #endif
     public abstract Material GetCurrentMaterial();

@@ -19,6 +19,7 @@ public class TextureRotator : MonoBehaviour
     void OnMouseDown()
     {
         currentRotation += rotationStep;
+        material.SetFloat("_Rotation", currentRotation);
         material.SetVector("Offset", new Vector4(0.5f, 0.5f, 0f, 0f));
     }
 }
