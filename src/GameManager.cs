@@ -30,15 +30,17 @@ public class GameManager : MonoBehaviour
     private void Awake()
     {
         InitializeSingleton();
-        InitializeManagers();
+        if (Instance == this)
+        {
+            InitializeManagers();
+        }
     }
 
     // 初始化单例模式
     private void InitializeSingleton()
     {
         // A duplicate GameManager, for example from reloading the scene that contains it, destroys
-        // itself. Returning here matters because Awake would otherwise go on to
-        // InitializeManagers.
+        // itself, and Awake then skips InitializeManagers.
         if (Instance != null && Instance != this)
         {
             Destroy(gameObject);
