@@ -118,7 +118,6 @@ namespace UnityEngine
         static object Convert(object value, Type type)
         {
             if (value == null || type.IsInstanceOfType(value)) return value;
-            if (type.IsEnum) return Enum.Parse(type, value.ToString());
             return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
     }

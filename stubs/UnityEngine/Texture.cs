@@ -139,7 +139,6 @@ namespace UnityEngine
     {
         internal readonly Color32[][] slices;
         public int depth => slices.Length;
-        public TextureFormat format { get; }
 
         public Texture2DArray(int width, int height, int depth, TextureFormat textureFormat, bool mipChain) : this(width, height, depth, textureFormat, mipChain, false) { }
 
@@ -147,7 +146,6 @@ namespace UnityEngine
         {
             this.width = width;
             this.height = height;
-            format = textureFormat;
             slices = new Color32[depth][];
             for (int i = 0; i < depth; i++) slices[i] = new Color32[width * height];
         }
