@@ -92,12 +92,19 @@ public class CombineTest
         Assert.Same(shader, material.shader);
     }
 
-    [Fact]
-    public void ClickReappliesTheLayoutCachedForTheSurfaceTag()
+    // The floor layout set (and cached under "floor"), then the floor material's texture taken off.
+    static Material FloorLayoutCachedAndCleared()
     {
         Program.Run(Call("FloorCombineManager", "SetTexture", Layout()));
         var material = MaterialOf("floor");
         material.SetTexture("_BaseMap", null);
+        return material;
+    }
+
+    [Fact]
+    public void ClickReappliesTheLayoutCachedForTheSurfaceTag()
+    {
+        var material = FloorLayoutCachedAndCleared();
         Program.Run("floor EnableTextureChanger");
 
         Program.Run("mouse 600 100 down floor");
@@ -112,9 +119,7 @@ public class CombineTest
     [Fact]
     public void ClickDoesNothingWhileDisabledOrAfterADrag()
     {
-        Program.Run(Call("FloorCombineManager", "SetTexture", Layout()));
-        var material = MaterialOf("floor");
-        material.SetTexture("_BaseMap", null);
+        var material = FloorLayoutCachedAndCleared();
 
         Program.Run("mouse 600 100 down floor");
         Program.Run("mouse 600 100 up floor");

@@ -77,7 +77,8 @@ namespace UnityEngine.SceneManagement
     // Loading makes that the active scene's name at once.
     public static class SceneManager
     {
-        internal static Scene active = new Scene { name = "SampleScene" };
+        internal static readonly Scene first = new Scene { name = "SampleScene" };
+        internal static Scene active = first;
 
         public static AsyncOperation LoadSceneAsync(string sceneName)
         {

@@ -42,7 +42,7 @@ namespace UnityEngine
             Input.EndFrame();
             Input.mousePosition = Vector3.zero;
             Resources.Clear();
-            SceneManagement.SceneManager.active = new SceneManagement.Scene { name = "SampleScene" };
+            SceneManagement.SceneManager.active = SceneManagement.SceneManager.first;
         }
 
         static List<MonoBehaviour> ActiveBehaviours()
