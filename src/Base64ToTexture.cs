@@ -33,6 +33,7 @@ public class Base64ToTexture
             else
             {
                 Debug.LogError("Failed to load image from base64 string");
+                UnityEngine.Object.Destroy(texture);
                 return null;
             }
         }

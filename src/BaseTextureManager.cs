@@ -12,6 +12,9 @@ public class BaseTextureManager : MonoBehaviour
 
     public Material floorMaterial;
 
+    // 上一次加载的贴图，被新贴图替换时释放
+    private Texture2D loadedTexture;
+
     public void UpdateTexture(string jsonData)
     {
         try
@@ -29,7 +32,11 @@ public class BaseTextureManager : MonoBehaviour
 
             // 步骤2：加载纹理
             var texture = new Texture2D(2, 2);
-            texture.LoadImage(imageData);
+            if (!texture.LoadImage(imageData))
+            {
+                Destroy(texture);
+                throw new System.FormatException("The data is not a PNG or JPEG image");
+            }
             // Repeat wrap lets tiling above 1 repeat the image. For example, 4,2 gives four copies
             // across and two down.
             texture.wrapMode = TextureWrapMode.Repeat;
@@ -37,6 +44,8 @@ public class BaseTextureManager : MonoBehaviour
             // 步骤3-Legacy：应用到材质
             // 直接设置材质属性（Legacy核心）
             floorMaterial.mainTexture = texture;
+            if (loadedTexture != null) Destroy(loadedTexture);
+            loadedTexture = texture;
 
             // 更新平铺参数
             floorMaterial.mainTextureScale = new Vector2(data.tiling_x, data.tiling_y);

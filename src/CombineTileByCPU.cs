@@ -125,6 +125,8 @@ public abstract class CombineTileByCPU : MonoBehaviour
 
         foreach (var info in meshInfos)
         {
+            // 解码失败的贴图跳过，它的位置留空，之后填成灰色
+            if (info.sourceTexture == null) continue;
 
             Matrix4x4 transformMatrix = Matrix4x4.TRS(
                 new Vector3(info.position.x, info.position.y, 0), 

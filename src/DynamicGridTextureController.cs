@@ -21,8 +21,8 @@ public class DynamicGridTextureController : MonoBehaviour
 
     private void InitializeGrid()
     {
-        // 初始化贴图数组
-        textureArray = new Texture2DArray(2, 2, 2, TextureFormat.RGBA32, false);
+        // 初始化贴图数组（再次启用时沿用已有的数组）
+        if (textureArray == null) textureArray = new Texture2DArray(2, 2, 2, TextureFormat.RGBA32, false);
         
         // 初始化网格配置
         int cellCount = Mathf.Min(gridSize.x * gridSize.y, MAX_GRID_CELLS);

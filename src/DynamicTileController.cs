@@ -30,6 +30,9 @@ public class DynamicTileController : MonoBehaviour
     // 最大支持的纹理数量
     private const int MAX_TEXTURES = 6;
 
+    // 上一帧创建的纹理数组，下一帧重建时释放
+    private Texture2DArray textureArray;
+
     /// <summary>
     /// Rebuilds the texture array and all shader arrays every frame, so inspector edits show at
     /// once.
@@ -53,21 +56,26 @@ public class DynamicTileController : MonoBehaviour
         Vector4[] scales = new Vector4[MAX_TEXTURES];
         float[] rotations = new float[MAX_TEXTURES];
         
-        // 创建纹理数组
-        Texture2DArray textureArray = new Texture2DArray(512, 512, textureCount, TextureFormat.RGBA32, false);
+        // 创建纹理数组（至少一层：没有贴图时也能创建），并释放上一帧的数组
+        if (textureArray != null) Destroy(textureArray);
+        textureArray = new Texture2DArray(512, 512, Mathf.Max(textureCount, 1), TextureFormat.RGBA32, false);
         
         // 填充数据
         for (int i = 0; i < textureCount; i++)
         {
             TextureConfig config = textureConfigs[i];
             
-            // 将纹理添加到数组中
-            textureArray.SetPixels(config.texture.GetPixels(), i);
+            // 将纹理添加到数组中；不是512x512的纹理先缩放到数组的尺寸
+            Texture2D texture = config.texture.width == 512 && config.texture.height == 512 ? config.texture : SaveTexture.ResizeTexture(config.texture, 512, 512);
+            textureArray.SetPixels(texture.GetPixels(), i);
+            if (texture != config.texture) Destroy(texture);
             
             positions[i] = new Vector4(config.position.x, config.position.y, 0, 0);
             scales[i] = new Vector4(config.scale.x, config.scale.y, 0, 0);
             rotations[i] = config.rotation;
         }
+        // 上传到GPU
+        textureArray.Apply();
         
         // 设置材质参数
         material.SetTexture("_Textures", textureArray);

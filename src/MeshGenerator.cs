@@ -59,7 +59,6 @@ public class MeshGenerator : MonoBehaviour
                 ""indices"": [
                     0, 1, 2
                 ]
-                index++;
             }
         ],
         ""instances"": [
@@ -228,6 +227,7 @@ public class MeshGenerator : MonoBehaviour
             else
             {
                 Debug.LogError("Failed to load texture from base64 string.");
+                Destroy(texture);
                 return null;
             }
         }
@@ -278,9 +278,9 @@ public class MeshGenerator : MonoBehaviour
         try
         {
             DataTable table = new DataTable();
-            // DataTable.Compute returns a boxed value whose type comes from the expression; a cast
-            // that does not match throws and falls to the catch, giving 0.
-            return (float)table.Compute(expression, "");
+            // DataTable.Compute returns a boxed value whose type comes from the expression (decimal
+            // for "0.1 / 2.0"), so it is converted rather than unboxed.
+            return Convert.ToSingle(table.Compute(expression, ""));
         }
         catch (Exception e)
         {

@@ -4,7 +4,8 @@ public static class TextureArrayUtility
 {
     /// <summary>
     /// Every texture must match the first in size and format, because CopyTexture copies raw data.
-    /// The array is made with mipmaps while only mip 0 is copied per slice.
+    /// The array has mipmaps when the first texture has them, and every mip level is copied per
+    /// slice.
     /// </summary>
     public static Texture2DArray CreateTextureArray(Texture2D[] textures)
     {
@@ -19,7 +20,7 @@ public static class TextureArrayUtility
             firstTexture.height,
             textures.Length,
             firstTexture.format,
-            true, // Mipmaps
+            firstTexture.mipmapCount > 1, // Mipmaps
             false // Linear
         );
 
@@ -31,7 +32,10 @@ public static class TextureArrayUtility
         {
             // CopyTexture works on the GPU copies, so the sources need uploaded GPU data. It does
             // not require them to be readable.
-            Graphics.CopyTexture(textures[i], 0, 0, textureArray, i, 0);
+            for (int mip = 0; mip < textureArray.mipmapCount; mip++)
+            {
+                Graphics.CopyTexture(textures[i], 0, mip, textureArray, i, mip);
+            }
         }
 
         return textureArray;

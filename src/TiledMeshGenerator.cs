@@ -74,7 +74,8 @@ public class TiledMeshGenerator : MonoBehaviour
             }
         }
 
-        // 创建平铺后的 Mesh
+        // 创建平铺后的 Mesh；超过 65535 个顶点时需要 32 位索引
+        if (totalVertexCount > 65535) mesh.indexFormat = UnityEngine.Rendering.IndexFormat.UInt32;
         mesh.vertices = newVertices;
         mesh.triangles = newTriangles;
         mesh.uv = newUV;

@@ -7,6 +7,9 @@ public class TiledTextureReceiver : MonoBehaviour
     [Header("Material to apply the texture to")]
     public Material targetMaterial;
 
+    // The texture merged for the previous message, freed when a new one replaces it.
+    private Texture2D mergedTexture;
+
     private void Start()
     {
         if (targetMaterial == null)
@@ -110,6 +113,8 @@ public class TiledTextureReceiver : MonoBehaviour
 
         // Apply the generated texture to the target material
         targetMaterial.mainTexture = tiledTexture;
+        if (mergedTexture != null) Destroy(mergedTexture);
+        mergedTexture = tiledTexture;
 
         // Clean up
         foreach (var tex in tileTextures)

@@ -248,11 +248,16 @@ public class WallCombineManager : CombineTileByCPU, IMethodHandler
 
     /// <summary>
     /// Empty or undecodable entries are skipped but still use up their index, so base64Textures[2]
-    /// always maps to _Texture3, and a skipped slot keeps whatever the material already had.
+    /// always maps to _Texture3, and a skipped slot keeps whatever the material already had, except
+    /// a texture from the last call: that one is destroyed, so its slot is emptied.
     /// </summary>
     private void LoadAndSetTextures(JsonConfigParser.TileConfig config)
     {
         // Clean up old textures before creating new ones
+        foreach (var slot in currentTextures.Keys)
+        {
+            material.SetTexture(slot, null);
+        }
         CleanupOldTextures();
         
         // Textures from the last call are destroyed first, so repeated calls do not pile up

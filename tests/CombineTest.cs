@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using Newtonsoft.Json.Linq;
 using UnityEngine;
 using Xunit;
 using static Support;
@@ -67,6 +68,12 @@ public class CombineTest
         Assert.Equal(new[] { 0.3f, 0.7f }, new[] { material.GetFloat("_Percentage1"), material.GetFloat("_Percentage2") });
         Assert.Equal(Green, (Color32)((Texture2D)material.GetTexture("_Texture1")).GetPixel(0, 3));
         Assert.Equal(Red, (Color32)((Texture2D)material.GetTexture("_Texture2")).GetPixel(0, 0));
+
+        var layout = JObject.Parse(Layout());
+        layout["base64Textures"][1] = "";
+        Program.Run(Call("WallCombineManager", "SetSegTexture", layout.ToString()));
+        Assert.Equal(Blue, (Color32)((Texture2D)material.GetTexture("_Texture1")).GetPixel(0, 0));
+        Assert.True(material.GetTexture("_Texture2") is null);
     }
 
     [Fact]

@@ -119,15 +119,18 @@ public class TextureTest
         tiles.SetActive(false);
         var controller = Program.Add<DynamicTileController>(tiles, "material", material);
         tiles.SetActive(true);
+        Program.Run("frames 1");
+        Assert.Equal(0, material.GetInt("_TextureCount"));
+        Assert.NotNull(material.GetTexture("_Textures"));
         controller.AddTextureConfig(Texture(512, 512, (x, y) => Red));
-        controller.AddTextureConfig(Texture(512, 512, (x, y) => Blue));
+        controller.AddTextureConfig(Texture(256, 256, (x, y) => Blue));
         controller.textureConfigs[1].rotation = 45;
 
         Program.Run("frames 1");
 
         Assert.Equal(2, material.GetInt("_TextureCount"));
         var array = Assert.IsType<Texture2DArray>(material.GetTexture("_Textures"));
-        Assert.Equal((Color32)Blue, (Color32)array.GetPixels(1)[0]);
+        Assert.Equal((Color32)Blue, (Color32)array.GetPixels(1)[512 * 512 - 1]);
         var position = material.GetVectorArray("_Positions")[0];
         Assert.InRange(position.x, 0.2f, 0.8f);
         Assert.Equal(new Vector4(0.4f, 0.4f, 0, 0), material.GetVectorArray("_Scales")[1]);
@@ -136,6 +139,7 @@ public class TextureTest
 
         controller.RemoveTextureConfig(0);
         Program.Run("frames 1");
+        Assert.True(array == null);
         Assert.Equal(1, material.GetInt("_TextureCount"));
         Assert.Equal(45, material.GetFloatArray("_Rotations")[0]);
 
@@ -193,9 +197,11 @@ public class TextureTest
             instances = new[] { new { meshidx = 0, texture = Tile(Green) }, new { meshidx = 3, texture = Tile(Red) }, new { meshidx = 0, texture = Tile(Blue) } },
         }));
         generator.SetActive(true);
+        var defaultLayout = new GameObject("Default meshes").AddComponent<MeshGenerator>();
 
         var output = Output(() => Program.Run("frames 1"));
 
+        Assert.All((Material[])Field(defaultLayout, "tileMaterials"), m => Assert.Equal(2, m.mainTexture.width));
         var materials = (Material[])Field(generator.GetComponent<MeshGenerator>(), "tileMaterials");
         Assert.Equal(3, materials.Length);
         Assert.Equal((Color32)Green, (Color32)((Texture2D)materials[0].mainTexture).GetPixel(1, 1));

@@ -102,4 +102,7 @@ namespace UnityEngine.EventSystems
 
 namespace UnityEngine.UI { }
 namespace UnityEngine.Events { }
-namespace UnityEngine.Rendering { }
+namespace UnityEngine.Rendering
+{
+    public enum IndexFormat { UInt16, UInt32 }
+}

@@ -103,6 +103,7 @@ namespace UnityEngine
         Vector3[] points = new Vector3[0];
         public int[] triangles { get; set; } = new int[0];
         public Vector2[] uv { get; set; } = new Vector2[0];
+        public Rendering.IndexFormat indexFormat { get; set; }
         public Bounds bounds { get; private set; }
 
         public Vector3[] vertices

@@ -20,6 +20,10 @@ namespace UnityEngine
         public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
         public TextureWrapMode wrapMode { get; set; } = TextureWrapMode.Repeat;
         internal Color32[] pixels;
+        internal bool mipChain;
+
+        // A full chain halves the size down to 1 pixel; only level 0 is kept on the CPU.
+        public int mipmapCount => mipChain ? 1 + (int)Math.Log2(Math.Max(width, height)) : 1;
 
         internal void Resize(int w, int h)
         {
@@ -38,6 +42,7 @@ namespace UnityEngine
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain)
         {
             format = textureFormat;
+            this.mipChain = mipChain;
             Resize(width, height);
         }
 
@@ -142,16 +147,28 @@ namespace UnityEngine
 
         public Texture2DArray(int width, int height, int depth, TextureFormat textureFormat, bool mipChain) : this(width, height, depth, textureFormat, mipChain, false) { }
 
+        // As in Unity, an array of no slices can't be made.
         public Texture2DArray(int width, int height, int depth, TextureFormat textureFormat, bool mipChain, bool linear)
         {
+            if (depth < 1) throw new ArgumentException("Texture2DArray depth must be at least 1");
+            this.mipChain = mipChain;
             this.width = width;
             this.height = height;
             slices = new Color32[depth][];
             for (int i = 0; i < depth; i++) slices[i] = new Color32[width * height];
         }
 
-        public void SetPixels(Color[] colors, int arrayElement) => slices[arrayElement] = Array.ConvertAll(colors, c => (Color32)c);
+        // The colours must fill the slice exactly, as in Unity.
+        public void SetPixels(Color[] colors, int arrayElement)
+        {
+            if (colors.Length != width * height) throw new ArgumentException("SetPixels: the colours don't fill the slice");
+            slices[arrayElement] = Array.ConvertAll(colors, c => (Color32)c);
+        }
+
         public Color[] GetPixels(int arrayElement) => Array.ConvertAll(slices[arrayElement], c => (Color)c);
+
+        // Uploading to the GPU is the renderer's part.
+        public void Apply() { }
     }
 
     public class RenderTexture : Texture
@@ -194,9 +211,11 @@ namespace UnityEngine
             }
         }
 
-        // Copies a Texture2D into a slice of a Texture2DArray.
-        public static void CopyTexture(Texture src, int srcElement, int srcMip, Texture dst, int dstElement, int dstMip) =>
-            ((Texture2DArray)dst).slices[dstElement] = (Color32[])src.pixels.Clone();
+        // Copies a Texture2D into a slice of a Texture2DArray; levels above 0 live only on the GPU.
+        public static void CopyTexture(Texture src, int srcElement, int srcMip, Texture dst, int dstElement, int dstMip)
+        {
+            if (dstMip == 0) ((Texture2DArray)dst).slices[dstElement] = (Color32[])src.pixels.Clone();
+        }
 
         // Instanced drawing is the renderer's part.
         public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count, MaterialPropertyBlock properties) { }
