@@ -1,4 +1,3 @@
-// AotStubs.cs
 using UnityEngine;
 using Unity.VisualScripting;
 
