@@ -33,20 +33,20 @@ namespace Unity.VisualScripting.Generated.Aot
             // == operator declared on UnityEngine.Object, which the type named in the method
             // inherits. With both operands at their default of null, this always yields true,
             // because Unity's operator treats two nulls as equal.
-            var __o1 = left == right;
+            var result = left == right;
             // The constructor gets null because only the constructed generic type matters here,
             // not a working invoker. Writing the type arguments out as <Object, Object, Boolean>
             // makes the ahead-of-time compiler emit code for that exact instantiation, which it
             // cannot create later at run time. The argument types must match the operator
             // signature exactly, or a different instantiation is kept.
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             // Each Invoke call shape is referenced on its own so that the code behind it is
             // generated for these type arguments. Here the target is null because the operator is
             // static, and the two operands are passed through as typed values.
-            __f2.Invoke(null, left, right);
+            invoker.Invoke(null, left, right);
             // This second call references the other Invoke overload for the same instantiation.
             // Keep both calls; dropping one leaves only the overload that is still referenced.
-            __f2.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -56,10 +56,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             // This uses the != operator from UnityEngine.Object, which the compiler emits as a
             // separate method from ==. For example, null != null always yields false here.
-            var __o1 = left != right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -73,13 +73,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The explicit Boolean cast invokes UnityEngine.Object's implicit conversion to bool,
             // which is what the "exists" parameter name refers to. With a null operand it always
             // yields false; a destroyed engine object also converts to false.
-            var __o1 = (Boolean)exists;
+            var result = (Boolean)exists;
             // This two-argument invoker matches the conversion's shape, one UnityEngine.Object in
             // and a Boolean out. It is a different generic instantiation from the three-argument
             // one used by the comparison stubs, so it must be kept separately.
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -89,10 +89,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = default(UnityEngine.Object);
             // The comparison below is the same inherited operator as in the stubs above. The stub
             // is repeated per type so each type's operator entry has its own preserved reference.
-            var __o1 = left == right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -100,20 +100,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left != right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -121,10 +121,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left == right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -132,20 +132,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left != right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -153,10 +153,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left == right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -164,20 +164,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left != right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -185,10 +185,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left == right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -196,20 +196,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left != right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -217,10 +217,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left == right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -228,20 +228,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left != right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -249,10 +249,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left == right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -260,20 +260,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left != right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -281,10 +281,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left == right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -292,20 +292,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left != right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -313,10 +313,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left == right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -324,20 +324,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left != right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -345,10 +345,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left == right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -356,10 +356,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = default(UnityEngine.Object);
             UnityEngine.Object right = default(UnityEngine.Object);
-            var __o1 = left != right;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, left, right);
-            __f2.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -371,10 +371,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextContainer_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -387,10 +387,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default(UnityEngine.Object);
             // The result is discarded. With two null defaults, this yields true, the same as the
             // timeline comparison stubs.
-            var __o1 = x == y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x == y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -399,10 +399,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
             // With both operands at their default of null, this yields false.
-            var __o1 = x != y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x != y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -410,10 +410,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
             // With the null default, this conversion yields false.
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -421,10 +421,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x == y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x == y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -432,20 +432,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x != y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x != y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -453,10 +453,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x == y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x == y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -464,20 +464,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x != y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x != y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -485,10 +485,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x == y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x == y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -496,20 +496,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x != y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x != y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -517,10 +517,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x == y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x == y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -528,20 +528,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x != y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x != y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -549,10 +549,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x == y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x == y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -560,20 +560,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x != y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x != y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -581,10 +581,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x == y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x == y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -592,20 +592,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x != y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x != y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -613,10 +613,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x == y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x == y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -624,20 +624,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x != y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x != y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -645,10 +645,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x == y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x == y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -656,20 +656,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __o1 = x != y;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, x, y);
-            __f2.Invoke(null);
+            var result = x != y;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __o1 = (Boolean)exists;
-            var __f2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            __f2.Invoke(null, exists);
-            __f2.Invoke(null);
+            var result = (Boolean)exists;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
     }
 }
