@@ -82,8 +82,8 @@ public abstract class CombineTileByCPU : MonoBehaviour
         Texture2D createdTexture = CreateTextureByAllConfigs();
 
         GetCurrentMaterial().SetTexture("_BaseMap", createdTexture);
-        GetCurrentMaterial().SetVector("_Tiling", new Vector2((float)parseInfo.tiles[0], (float)parseInfo.tiles[1]));
-        GetCurrentMaterial().mainTextureScale = new Vector2((float)parseInfo.tiles[0], (float)parseInfo.tiles[1]);
+        GetCurrentMaterial().SetVector("_Tiling", new Vector2(parseInfo.tiles[0], parseInfo.tiles[1]));
+        GetCurrentMaterial().mainTextureScale = new Vector2(parseInfo.tiles[0], parseInfo.tiles[1]);
     }
 
     public void GetCombinedTexture(string jsonContent)
@@ -130,7 +130,7 @@ public abstract class CombineTileByCPU : MonoBehaviour
 
             Matrix4x4 transformMatrix = Matrix4x4.TRS(
                 new Vector3(info.position.x, info.position.y, 0), 
-                Quaternion.Euler(0, 0, 0),
+                Quaternion.identity,
                 new Vector3(info.scale.x, info.scale.y, 1)
             );
 

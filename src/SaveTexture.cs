@@ -37,10 +37,10 @@ public class SaveTexture
             for (int x = 0; x < width; x++)
             {
                 // 计算源纹理中的位置
-                float u = (float)x / (float)width;
+                float u = (float)x / width;
                 // u and v stay below 1, so the last row and column sample just short of the source
                 // edge; a 2-pixel target reads v = 0 and 0.5.
-                float v = (float)y / (float)height;
+                float v = (float)y / height;
 
                 // 从源纹理中获取颜色
                 Color pixelColor = sourceTexture.GetPixelBilinear(u, v);

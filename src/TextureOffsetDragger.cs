@@ -94,9 +94,6 @@ public class TextureOffsetDragger : MonoBehaviour
 
     void UpdateTextureOffset(Vector2 screenDelta)
     {
-        // 获取物体的局部空间坐标轴方向
-        Vector3 localForward = transform.forward; // 物体的前方向 (z轴)
-
         // 计算屏幕移动的比例
         Vector3 screenRight = mainCamera.transform.right;
         Vector3 screenUp = mainCamera.transform.up;

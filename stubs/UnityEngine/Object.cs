@@ -196,7 +196,6 @@ namespace UnityEngine
         public Vector3 localPosition { get => position; set => position = value; }
         public Quaternion rotation { get; set; } = Quaternion.identity;
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-        public Vector3 forward => rotation * Vector3.forward;
         public Vector3 right => rotation * Vector3.right;
         public Vector3 up => rotation * Vector3.up;
 
