@@ -38,7 +38,7 @@ public class MessageHandler
     public void send(object data)
     {
         // A reply reuses the request's id and name, with seq set to "end".
-        var json2 = JObject.FromObject(new
+        var reply = JObject.FromObject(new
         {
             id = id,
             seq = "end",
@@ -47,6 +47,6 @@ public class MessageHandler
         });
 
         // The whole reply is sent as one string prefixed with @UnityMessage@.
-        UnityMessageManager.Instance.SendMessageToFlutter("@UnityMessage@" + json2);
+        UnityMessageManager.Instance.SendMessageToFlutter("@UnityMessage@" + reply);
     }
 }
