@@ -23,14 +23,14 @@ public class BaseTextureManager : MonoBehaviour
             Debug.Log("UpdateTexture: " + data.base64Data);
             Debug.Log("floorMaterial: " + floorMaterial.name);
 
-            // 步骤1：解码base64
+            // 解码base64
             var commaIndex = data.base64Data.IndexOf(",");
             // Keeps the text after the first comma to drop a data URI prefix. Without a comma,
             // IndexOf gives -1 and the whole string is used.
             var base64 = data.base64Data.Substring(commaIndex + 1);
             var imageData = System.Convert.FromBase64String(base64);
 
-            // 步骤2：加载纹理
+            // 加载纹理
             var texture = new Texture2D(2, 2);
             if (!texture.LoadImage(imageData))
             {
@@ -41,8 +41,7 @@ public class BaseTextureManager : MonoBehaviour
             // across and two down.
             texture.wrapMode = TextureWrapMode.Repeat;
 
-            // 步骤3-Legacy：应用到材质
-            // 直接设置材质属性（Legacy核心）
+            // 应用到材质：直接设置材质属性
             floorMaterial.mainTexture = texture;
             if (loadedTexture != null) Destroy(loadedTexture);
             loadedTexture = texture;

@@ -5,7 +5,7 @@ public class BillboardManager : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        // ① 查找场景中所有带 BillboardTarget 标签的对象
+        // 查找场景中所有带 BillboardTarget 标签的对象
 
         foreach (var item in GameObject.FindGameObjectsWithTag("BillboardTarget"))
         {
