@@ -21,7 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       bool ret = Object1 == Object2;
       // A null MethodInfo is accepted here because construction only has to instantiate the closed
       // generic invoker type for the compiler.
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -36,7 +36,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       // The != operator is compiled as its own method, so it needs its own reference separate from
       // ==.
       bool ret = Object1 != Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -53,7 +53,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       bool ret = Object1;
       // One object argument here, unlike the two used by the comparison stubs, matching the
       // conversion's single input.
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 == Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 != Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void TMPro_TMP_SpriteAnimator_op_Implicit() {
       UnityEngine.Object Object1 = default;
       bool ret = Object1;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 == Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 != Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void TMPro_TMP_SpriteAsset_op_Implicit() {
       UnityEngine.Object Object1 = default;
       bool ret = Object1;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 == Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 != Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void TMPro_TMP_StyleSheet_op_Implicit() {
       UnityEngine.Object Object1 = default;
       bool ret = Object1;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 == Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -164,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 != Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void TMPro_TMP_SubMesh_op_Implicit() {
       UnityEngine.Object Object1 = default;
       bool ret = Object1;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 == Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 != Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void TMPro_TMP_SubMeshUI_op_Implicit() {
       UnityEngine.Object Object1 = default;
       bool ret = Object1;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -212,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 == Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 != Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void Unity_VisualScripting_StateGraphAsset_op_Implicit() {
       UnityEngine.Object Object1 = default;
       bool ret = Object1;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 == Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 != Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     public static void Unity_VisualScripting_StateMachine_op_Implicit() {
       UnityEngine.Object Object1 = default;
       bool ret = Object1;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 == Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot {
       UnityEngine.Object Object1 = default;
       UnityEngine.Object Object2 = default;
       bool ret = Object1 != Object2;
-      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>((System.Reflection.MethodInfo) null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
       ((InvokerBase)invoker).Invoke(default(object[]), Object1, Object2);
       ((InvokerBase)invoker).Invoke(default(object[]));
     }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using System.Reflection;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
@@ -31,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// StaticFunctionInvoker<UnityEngine.Object, bool>. A graph can only reach that type
 			// through reflection at run time, so without this reference it would have no compiled
 			// form.
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// The invoker is called both with an argument and with none, so each Invoke overload
 			// of the closed type gets compiled. Keeping only one of these calls leaves the other
 			// overload without native code.
@@ -54,7 +53,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool ret0 = arg0 == arg1;
 			// The two-argument closed type is a separate generic instantiation from the
 			// one-argument invoker, so it needs its own construction line.
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The argument order matches the operator's parameters: left operand first, right
 			// operand second.
 			invoker0.Invoke(null,arg0,arg1);
@@ -70,7 +69,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool ret0 = arg0 != arg1;
 			// This is the same closed type as in the Equality stub. It is repeated so each stub
 			// stays complete on its own.
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -86,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// work on a real object.
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -96,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -106,7 +105,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -115,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -125,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -135,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -144,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -154,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -164,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -173,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -183,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -193,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -202,7 +201,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -212,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -222,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -231,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -241,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -251,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -260,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -270,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -280,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -289,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -299,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -309,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -318,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -328,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -338,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -347,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -357,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -367,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -376,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -386,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -396,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -405,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -415,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -425,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -434,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -444,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -454,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -463,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -473,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -483,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -492,7 +491,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -502,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -512,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -521,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -531,7 +530,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -541,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -550,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -560,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -570,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -579,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -589,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -599,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -612,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret0 = (bool)arg0;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0);
 			invoker0.Invoke(null);
 		}
@@ -622,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 == arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
@@ -632,7 +631,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret0 = arg0 != arg1;
-			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null,arg0,arg1);
 			invoker0.Invoke(null);
 		}
